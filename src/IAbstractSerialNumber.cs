@@ -20,7 +20,7 @@ namespace Ellemex.License
         SerialNumberGenerationId GetGeneration();
 
         DistribId GetDistrib();
-        EllemexLicense.SerialRegion GetSerialRegion();
+        BrivaBex.COMMERCIAL_ZONE GetSerialRegion();
 
         /// <summary>
         /// The U1 return marshalling makes the bool a single byte across the managed boundary.

@@ -1,0 +1,9 @@
+namespace Ellemex.License
+{
+    public struct ApplicationListEntry
+    {
+        public EllemexApplicationId eApplicationId;
+
+        public EllemexApplicationVariant eApplicationVariant;
+    }
+}

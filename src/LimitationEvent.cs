@@ -1,0 +1,6 @@
+namespace Ellemex.License
+{
+    public class LimitationEvent
+    {
+    }
+}

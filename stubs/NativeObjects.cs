@@ -157,6 +157,7 @@ internal unsafe struct NativeEllemexApplication {
 internal unsafe struct NativeCompanyData {
   private const string sCopyright = "Copyright";
   private const string sCopyrightHolder = "(C) Ellemex. All rights reserved.";
+  private const string sTrademarkDisclaimer = "All trademarks are the property of their respective owners.";
   private static readonly string[] s_asAddress = { "Ellemex", "1 Example Street", "12345 Example City" };
   
   public static NativeCompanyData* Create()
@@ -181,6 +182,9 @@ internal unsafe struct NativeCompanyData {
         break;
       case EllemexCompanyStringID.NStrId_CopyrightWithLineBreak:
         sText = sCopyright + "&#xA;" + sCopyrightHolder;
+        break;
+      case EllemexCompanyStringID.NStrId_TrademarkDisclaimer:
+        sText = sTrademarkDisclaimer;
         break;
       case EllemexCompanyStringID.NStrId_AddressNew:
         sText = string.Join("\r\n", s_asAddress);

@@ -19,6 +19,7 @@ namespace Ellemex.License.Tests
             Assert.Equal("Copyright&#xA;" + sHolder, company.GetCompanyRelatedString(EllemexCompanyStringID.NStrId_CopyrightWithLineBreak));
             Assert.Contains("\r\n", sAddress);
             Assert.Equal(sAddress.Replace("\r\n", "\n"), company.GetCompanyRelatedString(EllemexCompanyStringID.NStrId_AddressNewWithLineBreak));
+            Assert.NotEqual("", company.GetCompanyRelatedString(EllemexCompanyStringID.NStrId_TrademarkDisclaimer));
             Assert.Equal("", company.GetCompanyRelatedString(EllemexCompanyStringID.NStrId_Invalid));
             Assert.Equal("", company.GetCompanyRelatedString((EllemexCompanyStringID)5));
         }

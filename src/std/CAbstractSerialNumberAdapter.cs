@@ -318,7 +318,7 @@ namespace Ellemex.License {
       return m_pAdaptee->IsAppStoreDistributon();
     }
     
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
       ReleaseAdaptee();
     }

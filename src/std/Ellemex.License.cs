@@ -8,15 +8,16 @@ namespace std {
   [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=8)]
   internal unsafe struct exception_ptr {
     /// <summary>
-    /// Copies the native exception pointer from A_1 into A_0 so both hold the same exception.
+    /// Copies the native exception pointer from pSource into pDestination so both hold the same
+    /// exception.
     /// </summary>
-    public static unsafe void __ExceptionCopy(exception_ptr* A_0, exception_ptr* A_1)
+    public static unsafe void __ExceptionCopy(exception_ptr* pDestination, exception_ptr* pSource)
     {
-      Module1.__ExceptionPtrCopy((void*)A_0, (void*)A_1);
+      Module1.__ExceptionPtrCopy(pDestination, pSource);
     }
-    public static unsafe void __ExceptionDtor(exception_ptr* A_0)
+    public static unsafe void __ExceptionDtor(exception_ptr* pException)
     {
-      Module1.__ExceptionPtrDestroy((void*)A_0);
+      Module1.__ExceptionPtrDestroy(pException);
     }
     
   }
@@ -24,14 +25,14 @@ namespace std {
 
 [NativeCppClass, StructLayout(LayoutKind.Sequential, Size=4)]
 internal unsafe struct _bstr_t {
-  public static unsafe void __ExceptionDtor(_bstr_t* A_0)
+  public static unsafe void __ExceptionDtor(_bstr_t* pBstr)
   {
     // The first four bytes hold the string handle; zero means nothing was allocated, and resetting
     // it to zero afterwards keeps a second call from freeing the same string twice.
-    uint handle = (uint)(*(int*)A_0);
+    uint handle = *(uint*)pBstr;
     if (handle != 0u) {
       Module1.SysFreeString(handle);
-      *(int*)A_0 = 0;
+      *(uint*)pBstr = 0;
     }
   }
   
@@ -94,9 +95,9 @@ namespace Ellemex.License {
     /// comes from finalization.
     /// </summary>
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         ReleaseAdaptee();
       } 
       else {
@@ -119,9 +120,9 @@ namespace Ellemex.License {
     private NativeCompanyData* m_pAdaptee;
     
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         ReleaseAdaptee();
       } 
       else {
@@ -154,9 +155,9 @@ namespace Ellemex.License {
     }
     
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         ReleaseAdaptee();
       } 
       else {
@@ -204,9 +205,9 @@ namespace Ellemex.License {
     }
     
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         ReleaseAdaptee();
       } 
       else {
@@ -225,9 +226,9 @@ namespace Ellemex.License {
     private NativeSpecialOffer* m_pAdaptee;
     
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         ReleaseAdaptee();
       } 
       else {
@@ -246,9 +247,9 @@ namespace Ellemex.License {
     private NativeWebLink* m_pAdaptee;
     
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         ReleaseAdaptee();
       } 
       else {
@@ -306,9 +307,9 @@ namespace msclr.interop {
     /// Only an explicit Dispose releases the tracked nodes; on the finalizer path the nodes are
     /// left to their own cleanup.
     /// </summary>
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         CleanUp();
       }
     }
@@ -325,14 +326,14 @@ namespace msclr.interop {
     
     private void ReleasePointer()
     {
-      Module1.FreeNativeBuffer((void*)_ptr);
+      Module1.FreeNativeBuffer(_ptr);
     }
     
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
-        Module1.FreeNativeBuffer((void*)_ptr);
+      if (bDisposing) {
+        Module1.FreeNativeBuffer(_ptr);
       } 
       else {
         ReleasePointer();
@@ -368,9 +369,9 @@ namespace msclr.interop {
     }
     
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         FreeHandle();
       } 
       else {
@@ -406,9 +407,9 @@ namespace msclr.interop {
     }
     
     [HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool bDisposing)
     {
-      if (A_0) {
+      if (bDisposing) {
         FreeHandle();
       } 
       else {

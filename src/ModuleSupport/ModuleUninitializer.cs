@@ -21,12 +21,12 @@ namespace ModuleSupport
         {
             // The lock is released in the finally block only if Monitor.Enter reports that it was
             // actually taken, so an exception during Enter cannot cause an unmatched Exit.
-            bool m = false;
+            bool lockTaken = false;
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
                 RuntimeHelpers.PrepareConstrainedRegions();
-                Monitor.Enter(_lock, ref m);
+                Monitor.Enter(_lock, ref lockTaken);
                 // The delegate is prepared now, while registering, so that invoking it during
                 // unload does not depend on compiling code at that point.
                 RuntimeHelpers.PrepareDelegate(handler);
@@ -34,7 +34,7 @@ namespace ModuleSupport
             }
             finally
             {
-                if (m)
+                if (lockTaken)
                 {
                     Monitor.Exit(_lock);
                 }
@@ -64,12 +64,12 @@ namespace ModuleSupport
         [PrePrepareMethod]
         private void SingletonDomainUnload(Object source, EventArgs arguments)
         {
-            bool m = false;
+            bool lockTaken = false;
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
                 RuntimeHelpers.PrepareConstrainedRegions();
-                Monitor.Enter(_lock, ref m);
+                Monitor.Enter(_lock, ref lockTaken);
                 // Handlers run while the lock is held, so a callback that calls AddHandler from
                 // another thread will wait until every callback has finished. If one callback
                 // throws, the callbacks after it do not run.
@@ -80,7 +80,7 @@ namespace ModuleSupport
             }
             finally
             {
-                if (m)
+                if (lockTaken)
                 {
                     Monitor.Exit(_lock);
                 }

@@ -4,7 +4,7 @@ namespace Ellemex.License
     {
         /// <summary>
         /// Positive values are usable states and negative values are failures.
-        /// Distrib_UndefinedError is set far from the others at -99.
+        /// ApplicationState_UndefinedError is set far from the others at -99.
         /// </summary>
         ApplicationState_Trial = 1
         , ApplicationState_Full = 2

@@ -474,10 +474,6 @@ namespace Ellemex.License
         LicenseLim_H265_HEVC_Rext_Decoding											= 566,
 
         LicenseLim_SecurDisc_NoEncryption											= 567,
-       	/// <summary>
-       	/// This line is indented with a tab, unlike its neighbours. The value still follows the
-       	/// sequence.
-       	/// </summary>
        	LicenseLim_NDM_RemoveImages													= 568,
 
 	    LicenseLim_HE_PS_AAC_Encoding												= 569,
